@@ -7,6 +7,8 @@ namespace HpMpBarModule_implementation______
 {
     public sealed partial class OneBasedIntArray : IEnumerable, IEnumerable<int>
     {
+        internal int[] NullBasedArray;
+        
         public OneBasedIntArray()
         {
             NullBasedArray = new int [2];

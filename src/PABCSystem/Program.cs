@@ -48,8 +48,7 @@ namespace PABCSystem
         public override string ToString()
         {
             var res = "";
-            // Uses the current culture, so 1.5 to 3 reads "1.5..3" or "1,5..3".
-            res = String.Format("{0}..{1}", LowBound, HighBound);
+            res = String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0}..{1}", LowBound, HighBound);
             return res;
         }
         
