@@ -54,8 +54,8 @@ namespace PABCSystem
         
         public override bool Equals(object o)
         {
-            var s = (RealRange)o;
-            return ((LowBound == s.LowBound) && (HighBound == s.HighBound));
+            var s = o as RealRange;
+            return (s != null) && ((LowBound == s.LowBound) && (HighBound == s.HighBound));
         }
         
         public override int GetHashCode()
