@@ -12,9 +12,9 @@ public class PlayerInfoModule
   public static void PlayerHPBar(Player x)
   {
     x.MaxHp = 100;
-    var Process1 = Round((double)x.Hp / x.MaxHp * 100d);
+    var percent = Round((double)x.Hp / x.MaxHp * 100d);
 
-    switch (Process1)
+    switch (percent)
     {
       case 0: HpMpBar(90, 3, 0);
         break;
@@ -54,9 +54,9 @@ public class PlayerInfoModule
   public static void PlayerMpBar(Player x)
   {
     x.MaxMp = 100;
-    var Process1 = Round((double)x.Mp / x.MaxMp * 100d);
+    var percent = Round((double)x.Mp / x.MaxMp * 100d);
 
-    switch (Process1)
+    switch (percent)
     {
       case 0: HpMpBar(90, 4, 0);
         break;
