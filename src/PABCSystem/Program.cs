@@ -47,9 +47,7 @@ namespace PABCSystem
         
         public override string ToString()
         {
-            var res = "";
-            res = String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0}..{1}", LowBound, HighBound);
-            return res;
+            return String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0}..{1}", LowBound, HighBound);
         }
         
         public override bool Equals(object o)
