@@ -26,10 +26,9 @@ public class NickNameModule
   {
     var flag = default(int);
     var s = CreateSet(CreateObjDiapason('a', 'z'), CreateObjDiapason('A', 'Z'), 'А', 'Б', 'В', 'Г', 'Д', 'Е', 'Ё', 'Ж', 'З', 'И', 'Й', 'К', 'Л', 'М', 'Н', 'О', 'П', 'Р', 'С', 'Т', 'У', 'Ф', 'Х', 'Ц', 'Ч', 'Ш', 'Щ', 'Ъ', 'Ы', 'Ь', 'Э', 'Ю', 'Я', 'а', 'б', 'в', 'г', 'д', 'е', 'ё', 'ж', 'з', 'и', 'й', 'к', 'л', 'м', 'н', 'о', 'п', 'р', 'с', 'т', 'у', 'ф', 'х', 'ц', 'ч', 'ш', 'щ', 'ъ', 'ы', 'ь', 'э', 'ю', 'я');
-    var n = ClipSetFunc(s, '\0', '\uFFFF');
     foreach (var i in slovo)
     {
-      if (InSet(i, n))
+      if (InSet(i, s))
         flag = 1;
       else
       {

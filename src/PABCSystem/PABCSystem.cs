@@ -34,11 +34,6 @@ namespace PABCSystem
             return res;
         }
         
-        public static HashSet<char> ClipSetFunc(HashSet<char> s, char low, char high)
-        {
-            return new HashSet<char>(s.Where(c => c >= low && c <= high));
-        }
-        
         public static bool InSet(char c, HashSet<char> s)
         {
             return s.Contains(c);
