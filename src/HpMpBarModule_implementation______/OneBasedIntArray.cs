@@ -36,7 +36,7 @@ namespace HpMpBarModule_implementation______
 
         IEnumerator IEnumerable.GetEnumerator()
         {
-            return ((IEnumerable)NullBasedArray).GetEnumerator();
+            return NullBasedArray.GetEnumerator();
         }
 
         IEnumerator<int> IEnumerable<int>.GetEnumerator()
